@@ -1,6 +1,6 @@
 namespace eGO.ValidationTypes.FormVersion.v205.Tests
 {
-    public class FormJobsTests
+    public class FormSectionsTests
     {
         [Xunit.Fact]
         public void RootHoldsHeadingAndApplicantType()
